@@ -1,0 +1,27 @@
+using Autodesk.Revit.DB;
+
+namespace SymeRio.Revit.Extentions.Calculate.Heating
+{
+    /// <summary>
+    /// Fields are public and mutable.
+    /// </summary>
+    public class RadiatorSymbolInfo
+    {
+        public FamilySymbol symbol;
+        public double Power;
+        public double Length;
+
+        public RadiatorSymbolInfo(FamilySymbol symbol, double Power, double Length)
+        {
+            this.symbol = symbol;
+            this.Power = Power;
+            this.Length = Length;
+        }
+        public override string ToString()
+        {
+            // Throws NullReferenceException if symbol is null; numbers use the current culture's
+            // format, so the decimal separator can vary.
+            return "symbolId=" + symbol.Id.ToString() + ";Power=" + Power.ToString() + ";Length=" + Length.ToString();
+        }
+    }
+}
