@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using SymeRio.CommonControls.LoadFamilies.ViewModel;
 
 namespace SymeRio.CommonControls.LoadFamilies
 {

@@ -1,4 +1,3 @@
-using SymeRio.CommonControls.LoadFamilies.ViewModel;
 using System.Windows;
 using System.Windows.Controls;
 

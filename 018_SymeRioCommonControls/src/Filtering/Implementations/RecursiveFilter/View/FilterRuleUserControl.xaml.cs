@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using SymeRio.CommonControls.Filtering.Implementations.RecursiveFilter.ViewModel;
 
 namespace SymeRio.CommonControls.Filtering.Implementations.RecursiveFilter.View
 {
