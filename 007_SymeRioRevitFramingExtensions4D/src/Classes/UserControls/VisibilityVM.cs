@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
-using SymeRio.Revit.FramingExtensions4D.Annotations;
 
 namespace SymeRio.Revit.FramingExtensions4D.Classes.UserControls
 {

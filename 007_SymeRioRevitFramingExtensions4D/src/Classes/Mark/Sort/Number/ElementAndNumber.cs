@@ -1,5 +1,4 @@
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Architecture;
 
 namespace SymeRio.Revit.FramingExtensions4D.Classes.Mark.Sort.Number
 {

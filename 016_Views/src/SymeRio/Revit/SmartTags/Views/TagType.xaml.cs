@@ -1,6 +1,4 @@
 using System.Windows.Controls;
-using GongSolutions.Wpf.DragDrop;
-using GongSolutions.Wpf.DragDrop.Utilities;
 namespace SymeRio.Revit.SmartTags.Views
 {
     public partial class TagType : UserControl
