@@ -51,7 +51,7 @@ namespace SymeRio.Revit.FramingExtensions4D.Forms
             set => _wallFraming = value;
         }
 
-        private TreeNodeInfoVM _windowFraming = new TreeNodeInfoVM(FramingLocalizationUtils.GetString("globalCaptionWindowFraming",""), @"pack://application:,,,/SymeRio.Revit.FramingExtensions4D;component\Forms\Resources\Images\Tree\Window_Framing.png", "WindowFraming", @"pack://application:,,,/SymeRio.Revit.FramingExtensions4D;component\Forms\Resources\Images\Tree\Window_Framing.png");
+        private TreeNodeInfoVM _windowFraming = new TreeNodeInfoVM(FramingLocalizationUtils.GetString("globalCaptionWindowFraming",""), @"pack://application:,,,/SymeRio.Revit.FramingExtensions4D;component\Forms\Resources\Images\Tree\Window_Framing.png", "WindowFraming", "OpeningFrame");
         public TreeNodeInfoVM WindowFraming
         {
             get => _windowFraming;

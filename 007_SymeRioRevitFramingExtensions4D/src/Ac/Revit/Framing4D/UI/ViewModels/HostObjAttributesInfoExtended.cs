@@ -42,11 +42,25 @@ namespace SymeRio.Revit.FramingExtensions4D.Ac.Revit.Framing4D.UI.ViewModels
             var bitmap = frameHostType.GetPreviewImage(new System.Drawing.Size(256, 256));
             if (bitmap != null)
             {
-                // GetHbitmap creates a GDI handle that is not released here, so each instance
-                // built keeps one.
-                PreviewImage = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(bitmap.GetHbitmap(), IntPtr.Zero, Int32Rect.Empty, BitmapSizeOptions.FromWidthAndHeight(32, 32));
+                // The copy made from the GDI handle outlives it, so the handle and the bitmap are
+                // released here.
+                using (bitmap)
+                {
+                    var hBitmap = bitmap.GetHbitmap();
+                    try
+                    {
+                        PreviewImage = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(hBitmap, IntPtr.Zero, Int32Rect.Empty, BitmapSizeOptions.FromWidthAndHeight(32, 32));
+                    }
+                    finally
+                    {
+                        DeleteObject(hBitmap);
+                    }
+                }
             }
         }
+
+        [System.Runtime.InteropServices.DllImport("gdi32.dll")]
+        private static extern bool DeleteObject(IntPtr hObject);
 
 
     }
