@@ -30,9 +30,10 @@ namespace SymeRio.BimTreeCore.UI.QuickHide.Views
         {
             DataContext = bimModel;
             // A model with no parent view gets ViewLoaded here rather than waiting for the Loaded
-            // event.
+            // event, which then no longer runs it.
             if (bimModel.ParentView == null)
             {
+                Loaded -= MainView_Loaded;
                 ((QuickHideRepresenterModel) DataContext).ViewLoaded();  
             }
         }
