@@ -108,10 +108,10 @@ namespace SymeRio.Revit.FramingExtensions4D.Forms
 
             // Runs after the subscriptions so the closing refresh in it can use the filled tree
             // and the current settings.
-            TestInit();
+            InitTreeNodes();
         }
 
-        void TestInit()
+        void InitTreeNodes()
         {
             var tabProvider1 = new CommonDimensioningInViewTabProvider();
             var tabProvider2 = new DimensioningRulesTabProvider();
@@ -340,7 +340,7 @@ namespace SymeRio.Revit.FramingExtensions4D.Forms
         {
             this.TAG = "CommonDimensioningInView";
             this.DisplayName = "Common Dimensioning in View";
-            this.TabOutterImage = "pack://application:,,,/SymeRio.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\SM\\TabSide\\CommonDimensioningSide.png"; ;
+            this.TabOutterImage = "pack://application:,,,/SymeRio.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\SM\\TabSide\\CommonDimensioningSide.png";
 
         }
         public void RefreshTabImages(SmartAssembliesSettingsVM settings)
@@ -373,7 +373,7 @@ namespace SymeRio.Revit.FramingExtensions4D.Forms
         {
             this.TAG = "DimensioningRules";
             this.DisplayName = "Dimensioning Rules";
-            this.TabOutterImage = "pack://application:,,,/SymeRio.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\SM\\TabSide\\DimensioningRulesSide.png"; ;
+            this.TabOutterImage = "pack://application:,,,/SymeRio.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\SM\\TabSide\\DimensioningRulesSide.png";
         }
         public void RefreshTabImages(SmartAssembliesSettingsVM settings)
         {
@@ -434,7 +434,7 @@ namespace SymeRio.Revit.FramingExtensions4D.Forms
         {
             this.TAG = "StandartCuts";
             this.DisplayName = "StandardCuts";
-            this.TabOutterImage = "pack://application:,,,/SymeRio.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\SM\\TabSide\\StandartCutsSide.png"; ;
+            this.TabOutterImage = "pack://application:,,,/SymeRio.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\SM\\TabSide\\StandartCutsSide.png";
 
         }
         public void RefreshTabImages(SmartAssembliesSettingsVM settings)

@@ -1014,23 +1014,23 @@ namespace SymeRio.Revit.FramingExtensions4D.Forms
         /// </summary>
         public string GetPreviewImage(string tag, StudType studType)
         {
-            var pregix = "";
+            var prefix = "";
             switch (Ct)
             {
                 case DefaultConfig.Config.ConfigurationType.VerticalSiding:
-                    pregix = "VerticalSiding";
+                    prefix = "VerticalSiding";
                     break;
                 case DefaultConfig.Config.ConfigurationType.WoodLog:
                 case DefaultConfig.Config.ConfigurationType.Siding:
-                    pregix = "Log";
+                    prefix = "Log";
                     break;
                 case DefaultConfig.Config.ConfigurationType.Batting:
-                    pregix = "Batten";
+                    prefix = "Batten";
                     break;
                 case DefaultConfig.Config.ConfigurationType.Wood:
                     if (Ft != FrameHostType.WallFrame)
                     {
-                        pregix = "Floor";
+                        prefix = "Floor";
                     }
                     break;
             }
@@ -1043,23 +1043,23 @@ namespace SymeRio.Revit.FramingExtensions4D.Forms
                         switch (studType)
                         {
                             case StudType.HeaderStud:
-                                return pregix + "WindowFraming_Header";
+                                return prefix + "WindowFraming_Header";
                             case StudType.KingStud:
-                                return pregix + "WindowFraming_King_Studs";
+                                return prefix + "WindowFraming_King_Studs";
                             case StudType.SillStud:
-                                return pregix + "WindowFraming_Sill";
+                                return prefix + "WindowFraming_Sill";
                             case StudType.TrimmerStud:
-                                return pregix + "WindowFraming_Trimmer_Studs";
+                                return prefix + "WindowFraming_Trimmer_Studs";
                             case StudType.TopTrimmerStud:
-                                return pregix + "WindowFraming_Top_Trimmer_Studs";
+                                return prefix + "WindowFraming_Top_Trimmer_Studs";
                             case StudType.BottomCripleStud:
-                                return pregix + "WindowFraming_Bottom_Cripple_Studs";
+                                return prefix + "WindowFraming_Bottom_Cripple_Studs";
                             case StudType.TopCrippleStud:
-                                return pregix + "WindowFraming_Top_Cripple_Studs";
+                                return prefix + "WindowFraming_Top_Cripple_Studs";
                             case StudType.BottomTrimmerStud:
-                                return pregix + "WindowFraming_Bottom_Trimmer_Studs";
+                                return prefix + "WindowFraming_Bottom_Trimmer_Studs";
                             case StudType.TopSupportHeaderStud:
-                                return pregix + "WindowFraming_Header";
+                                return prefix + "WindowFraming_Header";
                         }
                         // Stud types not listed for windows fall back to the node's own preview,
                         // which has any host prefix already applied.
@@ -1069,21 +1069,21 @@ namespace SymeRio.Revit.FramingExtensions4D.Forms
                         switch (studType)
                         {
                             case StudType.HeaderStud:
-                                return pregix + "DoorFraming_Header";
+                                return prefix + "DoorFraming_Header";
                             case StudType.KingStud:
-                                return pregix + "DoorFraming_King_Studs";
+                                return prefix + "DoorFraming_King_Studs";
                             case StudType.SillStud:
                                 // Door sills reuse the window sill picture, so this returns names
                                 // like "FloorWindowFraming_Sill".
-                                return pregix + "WindowFraming_Sill";
+                                return prefix + "WindowFraming_Sill";
                             case StudType.TrimmerStud:
-                                return pregix + "DoorFraming_Trimmer_Studs";
+                                return prefix + "DoorFraming_Trimmer_Studs";
                             case StudType.TopTrimmerStud:
-                                return pregix + "DoorFraming_Top_Trimmer_Studs";
+                                return prefix + "DoorFraming_Top_Trimmer_Studs";
                             case StudType.TopCrippleStud:
-                                return pregix + "DoorFraming_Top_Cripple_Studs";
+                                return prefix + "DoorFraming_Top_Cripple_Studs";
                             case StudType.TopSupportHeaderStud:
-                                return pregix + "DoorFraming_Header";
+                                return prefix + "DoorFraming_Header";
                             // Bottom trimmer and bottom cripple studs have no door picture; they
                             // fall through to DoorFraming's own preview.
                             case StudType.BottomTrimmerStud:
@@ -1095,7 +1095,7 @@ namespace SymeRio.Revit.FramingExtensions4D.Forms
                         switch (studType)
                         {
                             case StudType.TopStud:
-                                return pregix + "WallFraming_Top_Plate";
+                                return prefix + "WallFraming_Top_Plate";
                             case StudType.BottomStud:
                                 // For bottom plates the tag selects the variant. For example, the
                                 // tag "Bottom_Plate_Cut" with a Log prefix gives
@@ -1104,22 +1104,22 @@ namespace SymeRio.Revit.FramingExtensions4D.Forms
                                 switch (tag)
                                 {
                                     case "Bottom_Plate_Cut":
-                                        return pregix + "WallFraming_Bottom_Plate_Cut";
+                                        return prefix + "WallFraming_Bottom_Plate_Cut";
                                     case "Bottom_Plate__Not_Cut":
-                                        return pregix + "WallFraming_Bottom_Plate__Not_Cut";
+                                        return prefix + "WallFraming_Bottom_Plate__Not_Cut";
                                     default:
-                                        return pregix + "WallFraming_Bottom_Plate";
+                                        return prefix + "WallFraming_Bottom_Plate";
                                 }
                             case StudType.NoggingStud:
                                 // Nogging previews are the prefix followed directly by the tag.
                                 // For example, a Floor prefix with the tag "Bridging" gives
                                 // "FloorBridging".
-                                return pregix + tag;
+                                return prefix + tag;
                             case StudType.VerticalStud:
-                                return pregix + "WallFraming_Vertical_Stud";
+                                return prefix + "WallFraming_Vertical_Stud";
                             case StudType.WallEndFEnd:
                             default:
-                                return pregix + "OpeningFrame";
+                                return prefix + "OpeningFrame";
                         }
                 }
 
@@ -1158,34 +1158,34 @@ namespace SymeRio.Revit.FramingExtensions4D.Forms
                                 )
                                     continue;
 
-                                foreach (IRuleParameterExtendedProvider _ in treeNode.RuleParamProvider)
+                                foreach (IRuleParameterExtendedProvider provider in treeNode.RuleParamProvider)
                                 {
 
                                     // Tabs tagged "CustomDisplayName" keep the name the user
                                     // typed, and they are skipped before any renaming.
-                                    if (_.TAG == "CustomDisplayName")
+                                    if (provider.TAG == "CustomDisplayName")
                                         continue;
 
                                     // Custom header-sill and joined-trimmer tabs are not renamed
                                     // at the top level, but their nested children below are still
                                     // processed.
-                                    if (_.TAG != "CustomHeaderSill" && _.TAG != "JoinedOpeningBottomTrimmer" && _.TAG != "JoinedTrimmerCustomType")
+                                    if (provider.TAG != "CustomHeaderSill" && provider.TAG != "JoinedOpeningBottomTrimmer" && provider.TAG != "JoinedTrimmerCustomType")
                                     {
-                                        var name = GetTabName(Ct, _.TAG, _.GroupName, _.StudsType,mt);
-                                        if (_ is NoggingInfoVM ni)
+                                        var name = GetTabName(Ct, provider.TAG, provider.GroupName, provider.StudsType,mt);
+                                        if (provider is NoggingInfoVM ni)
                                         {
                                             // Repeated nogging tabs get an index suffix built from
                                             // Index. The method name says the first index gets no
                                             // numeral; that helper is not shown here.
-                                            _.DisplayName = name  + NoggingInfoVM.GetRomanNumberFromIndexSkipFirst(ni.Index);
+                                            provider.DisplayName = name  + NoggingInfoVM.GetRomanNumberFromIndexSkipFirst(ni.Index);
                                         }
-                                        else if (_ is NoggingBlockVm n)
+                                        else if (provider is NoggingBlockVm n)
                                         {
-                                            _.DisplayName = name  + n.GetIndexString();
+                                            provider.DisplayName = name  + n.GetIndexString();
                                         }
                                         else 
                                         {
-                                            _.DisplayName = name;
+                                            provider.DisplayName = name;
                                         }
                                     }
               
@@ -1197,34 +1197,34 @@ namespace SymeRio.Revit.FramingExtensions4D.Forms
                                     // collection-valued parameters. These get the same naming
                                     // rule, except that null entries, custom header-sill entries
                                     // and "CustomDisplayName" entries are skipped.
-                                    if (_ is DoubleTabOpeningRuleParameterProviderBase dt)
+                                    if (provider is DoubleTabOpeningRuleParameterProviderBase dt)
                                     {
                                         try
                                         {
                                             foreach (RuleParameterExtended dtp in dt.RuleParameters)
                                             {
-                                                if (dtp.ValueObject is ObservableCollectionEx<IRuleParameterExtendedProvider> unVm)
+                                                if (dtp.ValueObject is ObservableCollectionEx<IRuleParameterExtendedProvider> innerProviders)
                                                 {
-                                                    foreach (IRuleParameterExtendedProvider _u in unVm)
+                                                    foreach (IRuleParameterExtendedProvider innerProvider in innerProviders)
                                                     {
-                                                        if (_u == null 
-                                                            ||  _u.TAG == "CustomHeaderSill"
-                                                            ||  _u.TAG == "CustomDisplayName") continue;
+                                                        if (innerProvider == null 
+                                                            ||  innerProvider.TAG == "CustomHeaderSill"
+                                                            ||  innerProvider.TAG == "CustomDisplayName") continue;
 
-                                                        var name = GetTabName(Ct, _u.TAG, _u.GroupName, _u.StudsType,
+                                                        var name = GetTabName(Ct, innerProvider.TAG, innerProvider.GroupName, innerProvider.StudsType,
                                                             mt);
 
-                                                        if (_u is NoggingInfoVM ni)
+                                                        if (innerProvider is NoggingInfoVM ni)
                                                         {
-                                                            _u.DisplayName = name + NoggingInfoVM.GetRomanNumberFromIndexSkipFirst(ni.Index);
+                                                            innerProvider.DisplayName = name + NoggingInfoVM.GetRomanNumberFromIndexSkipFirst(ni.Index);
                                                         }
-                                                        else if ( _u is NoggingBlockVm n)
+                                                        else if ( innerProvider is NoggingBlockVm n)
                                                         {
-                                                            _u.DisplayName = name + n.GetIndexString();
+                                                            innerProvider.DisplayName = name + n.GetIndexString();
                                                         }
                                                         else
                                                         {
-                                                            _u.DisplayName = name;
+                                                            innerProvider.DisplayName = name;
                                                         }
                                                     }
                                                 }

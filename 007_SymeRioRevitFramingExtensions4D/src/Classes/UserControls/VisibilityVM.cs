@@ -9,7 +9,7 @@ namespace SymeRio.Revit.FramingExtensions4D.Classes.UserControls
         private bool _front = true;
         private bool _side = true;
         private bool _back = false;
-        private bool _isMainGeomentryFrontEnabled = true;
+        private bool _isMainGeomentryFrontReadOnly = true;
 
         public VisibilityVM() { }
 
@@ -59,11 +59,11 @@ namespace SymeRio.Revit.FramingExtensions4D.Classes.UserControls
         [XmlIgnore]
         public bool IsMainGeomentryFrontReadOnly {
             get {
-                return _isMainGeomentryFrontEnabled;
+                return _isMainGeomentryFrontReadOnly;
                 
             }
             set {
-                _isMainGeomentryFrontEnabled = value;
+                _isMainGeomentryFrontReadOnly = value;
                 OnPropertyChanged(nameof(IsMainGeomentryFrontReadOnly));
             }
         }

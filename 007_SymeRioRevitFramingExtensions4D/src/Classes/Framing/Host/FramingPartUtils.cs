@@ -17,18 +17,18 @@ namespace SymeRio.Revit.FramingExtensions4D.Classes.Framing.Host
         {
             try
             {
-                var theDsDelta = HostObjectProfileUtilities.GetAllLayers(frameHost.ParentHost);
-                var theDsDccct = HostObjectProfileUtilities.BindLayersWithParts(
-                    theDsDelta,
+                var allLayers = HostObjectProfileUtilities.GetAllLayers(frameHost.ParentHost);
+                var layersWithParts = HostObjectProfileUtilities.BindLayersWithParts(
+                    allLayers,
                     new System.Collections.Generic.List<Part>() { part },
                     frameHost.Fv.BottomToTop);
-                if (theDsDccct != null && theDsDccct.Any())
+                if (layersWithParts != null && layersWithParts.Any())
                 {
                     // Find returns the first tuple whose part list is non-empty, so the first
                     // bound layer in the order set by BottomToTop wins. If no tuple matches, Find
                     // yields null and reading Item1 throws, which the catch turns into a null
                     // result.
-                    return theDsDccct.Find(x => x.Item2.Any()).Item1;
+                    return layersWithParts.Find(x => x.Item2.Any()).Item1;
                 }
             }
             catch { }

@@ -28,7 +28,7 @@ namespace SymeRio.Revit.FramingExtensions4D.Classes.Framing.Nogging
 
         public List<LineBeamAndSegmentUID> GetMainFrameLines(bool isByCurrentFrame)
         {
-            var l = new List<LineBeamAndSegmentUID>();
+            var lines = new List<LineBeamAndSegmentUID>();
             // Any failure, including a missing main frame or settings of another type, yields an
             // empty list instead of an exception.
             try
@@ -47,13 +47,13 @@ namespace SymeRio.Revit.FramingExtensions4D.Classes.Framing.Nogging
                         // Writes into the settings object held by the nogging manager, so the
                         // change persists for later users of those settings, not just this call.
                         fetchSettings.OpeningSettings.DontTakeBuildInPlace = false;
-                        l = TotalFrameUtils.GetVerticalLinesAndBeams(mainFrame, _frameHost.Document, null, fetchSettings, true);
+                        lines = TotalFrameUtils.GetVerticalLinesAndBeams(mainFrame, _frameHost.Document, null, fetchSettings, true);
 
                     }
                 }
             }
             catch { }
-            return l;
+            return lines;
         }
 
 
