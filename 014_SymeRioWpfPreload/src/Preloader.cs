@@ -13,22 +13,22 @@ namespace SymeRio.Wpf.Preload
         public static void Load()
         {
             // combinations of faults may have resulted in incorrect version usage observed as crash
-            var one = new Extensions.WpfStylesPreload();
-            var two = new Styles.WpfStylesPreload();
-            var three = new Controls.Preload();
-            var four = new Common.Preload();
+            new Extensions.WpfStylesPreload();
+            new Styles.WpfStylesPreload();
+            new Controls.Preload();
+            new Common.Preload();
 
             // just any control type
-            var five = new Ac.WpfControls.IntegerUpDown();
+            new Ac.WpfControls.IntegerUpDown();
 
             // behaviors used in treelistcustom
-            var six = new TreeListViewControl.TreeListViewCustom.TextChangedBehavior();
+            new TreeListViewControl.TreeListViewCustom.TextChangedBehavior();
 
             // prevent automatic copy to output of assemlby referenced from WPFCommon
-            var seven = new HelpWindow.ToolTipModlessWindow.HelpItem();
+            new HelpWindow.ToolTipModlessWindow.HelpItem();
 
             // prevent automatic copy of something referenced from another project
-            var eight = new Microsoft.Xaml.Behaviors.Media.PlaySoundAction();
+            new Microsoft.Xaml.Behaviors.Media.PlaySoundAction();
         }
     }
 }

@@ -23,7 +23,7 @@ namespace SymeRio.CommonControls.HelperClasses
             {
                return JsonConvert.DeserializeObject<T>(webData);
             }
-            catch (Exception e)
+            catch (Exception)
             {
                return default(T);
             }

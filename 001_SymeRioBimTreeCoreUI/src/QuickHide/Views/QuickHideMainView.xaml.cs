@@ -34,7 +34,7 @@ namespace SymeRio.BimTreeCore.UI.QuickHide.Views
             if (bimModel.ParentView == null)
             {
                 Loaded -= MainView_Loaded;
-                ((QuickHideRepresenterModel) DataContext).ViewLoaded();  
+                bimModel.ViewLoaded();
             }
         }
 
@@ -68,7 +68,7 @@ namespace SymeRio.BimTreeCore.UI.QuickHide.Views
 
         public void SetupDockablePane( DockablePaneProviderData data)
         {
-            data.FrameworkElement = this as FrameworkElement;
+            data.FrameworkElement = this;
             data.FrameworkElement.Height = 500;
             data.FrameworkElement.Width = 500;
             data.InitialState.DockPosition = DockPosition.Floating;
